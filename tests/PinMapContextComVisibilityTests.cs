@@ -14,15 +14,7 @@ namespace NationalInstruments.PinMapFramework.Tests
             {
                 type = type.GetElementType();
             }
-            while (type.IsArray)
-            {
-                if (type.GetElementType().IsArray)
-                {
-                    return true;
-                }
-                type = type.GetElementType();
-            }
-            return false;
+            return type.IsArray && type.GetElementType().IsArray;
         }
 
         private static bool IsComHidden(MethodInfo method)
