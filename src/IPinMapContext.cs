@@ -235,7 +235,7 @@ namespace NationalInstruments.PinMapFramework
         /// <returns>The instrument names.</returns>
         string[] GetNIDmmInstrumentNames();
         /// <summary>
-        /// Sets a given NIDmm isntrument session.
+        /// Sets a given NIDmm instrument session.
         /// </summary>
         /// <param name="instrumentName">Instrument name.</param>
         /// <param name="instrumentSession">Instrument session reference.</param>
@@ -243,7 +243,7 @@ namespace NationalInstruments.PinMapFramework
         /// <summary>
         /// Gets the NIDmm sessions.
         /// </summary>
-        /// <returns>The instrument sesions.</returns>
+        /// <returns>The instrument sessions.</returns>
         ulong[] GetNIDmmSessions();
         /// <summary>
         /// Gets the NIDmm session for a given pin.
@@ -394,22 +394,22 @@ namespace NationalInstruments.PinMapFramework
         [Obsolete("This method is no longer called by LabVIEW API")]
         object[] CreatePerSiteMultisiteDataForAnalogOutput(object[] sitePinWaveforms, string[] pins, object idleValue, out int numberOfChannelsInTask);
         /// <summary>
-        /// Synomim for CreateMultisiteDataForDAQmxAnalogOutputSingleTask.
+        /// Synonym for CreateMultisiteDataForDAQmxAnalogOutputSingleTask.
         /// </summary>
         [Obsolete("This method called only by obsolete .NET API. See CreateMultisiteDataForDAQmxAnalogOutputSingleTask")]
         T[][] CreateMultisiteDataForAnalogOutputSingleTask<T>(T[][] perPinData, string[] pins, T idleValue);
         /// <summary>
-        /// Synomim for CreateMultisiteDataForDAQmxAnalogOutputMultipleTask.
+        /// Synonym for CreateMultisiteDataForDAQmxAnalogOutputMultipleTask.
         /// </summary>
         [Obsolete("This method called only by obsolete .NET API. See CreateMultisiteDataForDAQmxAnalogOutputMultipleTask.")]
         T[][][] CreateMultisiteDataForAnalogOutputMultipleTask<T>(T[][] perPinData, string[] pins, T idleValue);
         /// <summary>
-        /// Synomim for CreatePerSiteMultisiteDataForDAQmxAnalogOutputSingleTask.
+        /// Synonym for CreatePerSiteMultisiteDataForDAQmxAnalogOutputSingleTask.
         /// </summary>
         [Obsolete("This method called only by obsolete .NET API. See CreatePerSiteMultisiteDataForDAQmxAnalogOutputSingleTask.")]
         T[][] CreatePerSiteMultisiteDataForAnalogOutputSingleTask<T>(T[][] sitePinData, string[] pins, T idleValue);
         /// <summary>
-        /// Synomim for CreatePerSiteMultisiteDataForDAQmxAnalogOutputMultipleTask.
+        /// Synonym for CreatePerSiteMultisiteDataForDAQmxAnalogOutputMultipleTask.
         /// </summary>
         [Obsolete("This method called only by obsolete .NET API. See CreatePerSiteMultisiteDataForDAQmxAnalogOutputMultipleTask")]
         T[][][] CreatePerSiteMultisiteDataForAnalogOutputMultipleTask<T>(T[][] sitePinData, string[] pins, T idleValue);
@@ -648,8 +648,8 @@ namespace NationalInstruments.PinMapFramework
         /// <param name="portLists2">Port lists, each corresponds to one pin.</param>
         /// <param name="deembeddingFilePaths1">Deembedding file paths, each corresponds to one pin.</param>
         /// <param name="deembeddingFilePaths2">Deembedding file paths, each corresponds to one pin.</param>
-        /// <param name="deembeddingOrientations1">Deembedding orientaitons, each corresponds to one pin.</param>
-        /// <param name="deembeddingOrientations2">Deembedding orientaitons, each corresponds to one pin.</param>
+        /// <param name="deembeddingOrientations1">Deembedding orientations, each corresponds to one pin.</param>
+        /// <param name="deembeddingOrientations2">Deembedding orientations, each corresponds to one pin.</param>
         void GetNIRFPMSessions(string pin1, string pin2, out IPinMapContext[] pinMapContexts, out ulong[] sessions, out string[] portLists1, out string[] portLists2, out string[] deembeddingFilePaths1, out string[] deembeddingFilePaths2, out int[] deembeddingOrientations1, out int[] deembeddingOrientations2);
         /// <summary>
         /// Gets NIRFPM session.
@@ -1686,7 +1686,7 @@ namespace NationalInstruments.PinMapFramework
         /// <param name="pin">Pin to find the information for.</param>
         /// <param name="siteNumber">Site number to find the information for.</param>
         /// <param name="channelGroupIndex">Found channel group index.</param>
-        /// <param name="channelIndex">Found channel group index.</param>
+        /// <param name="channelIndex">Found channel index.</param>
         void GetChannelGroupAndChannelIndex(string instrumentTypeId, string[] pinsInLookup, string pin, int siteNumber, out int channelGroupIndex, out int channelIndex);
 
         /// <summary>
